@@ -1,16 +1,6 @@
 using System;
 using System.ComponentModel;
 using Ac.Mui;
-using ValtaLia.ElementExtentions;
-using ValtaLia.ElementUtils;
-using ValtaLia.GeometryAnalyzer;
-using ValtaLia.Repository;
-using ValtaLia.Revit.Extentions;
-using Autodesk.Revit.DB;
-using ValtaLia.Revit.UnitUtilities;
-using ValtaLia.Utilities;
-using Autodesk.Revit.UI.Selection;
-using ValueType = ValtaLia.Repository.ValueType;
 
 namespace ValtaLia.SplitExtentions.HelperClasses
 {

@@ -1,5 +1,4 @@
 using ValtaLia.BimCore.Models.Parameters;
-using ValtaLia.ElementExtentions;
 using ValtaLia.Revit.Extentions.Utilities;
 using Autodesk.Revit.DB;
 

@@ -1,0 +1,6 @@
+namespace ValtaLia.Revit.Extentions.Common.Serializations.RuleParameters
+{
+    public class RuleParameter
+    {
+    }
+}

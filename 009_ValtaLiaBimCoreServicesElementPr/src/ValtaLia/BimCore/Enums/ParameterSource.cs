@@ -1,0 +1,7 @@
+namespace ValtaLia.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        Text
+    }
+}

@@ -1,0 +1,6 @@
+namespace ValtaLia.ElementExtentions.StorageClasses.CNC.DataClasses
+{
+    public enum CncCommand
+    {
+    }
+}

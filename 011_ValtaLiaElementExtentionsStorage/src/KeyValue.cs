@@ -1,0 +1,6 @@
+namespace ValtaLia.ElementExtentions.StorageClasses
+{
+    public class KeyValue
+    {
+    }
+}

@@ -1,0 +1,5 @@
+namespace ValtaLia.Wpf.Styles;
+
+public class LightTheme : IThemeResources
+{
+}

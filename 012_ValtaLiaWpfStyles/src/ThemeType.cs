@@ -1,0 +1,7 @@
+namespace ValtaLia.Wpf.Styles;
+
+public enum ThemeType
+{
+    Light,
+    Dark
+}

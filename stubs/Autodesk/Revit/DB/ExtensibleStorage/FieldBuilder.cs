@@ -1,0 +1,11 @@
+// Stand-in for the Revit API (Revit is the host and is not rebuilt): only what this suite calls.
+namespace Autodesk.Revit.DB.ExtensibleStorage
+{
+    public class FieldBuilder
+    {
+        public FieldBuilder SetDocumentation(string documentation)
+        {
+            return this;
+        }
+    }
+}

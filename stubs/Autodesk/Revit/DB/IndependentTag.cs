@@ -1,0 +1,7 @@
+// Stand-in for the Revit API (Revit is the host and is not rebuilt): only what this suite calls.
+namespace Autodesk.Revit.DB
+{
+    public class IndependentTag : Element
+    {
+    }
+}

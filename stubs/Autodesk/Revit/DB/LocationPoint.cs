@@ -1,0 +1,13 @@
+// Stand-in for the Revit API (Revit is the host and is not rebuilt): only what this suite calls.
+namespace Autodesk.Revit.DB
+{
+    public class LocationPoint : Location
+    {
+        public LocationPoint(XYZ point)
+        {
+            Point = point;
+        }
+
+        public XYZ Point { get; }
+    }
+}

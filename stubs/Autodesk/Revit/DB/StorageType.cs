@@ -1,0 +1,9 @@
+// Stand-in for the Revit API (Revit is the host and is not rebuilt): only what this suite calls.
+namespace Autodesk.Revit.DB
+{
+    public enum StorageType
+    {
+        None,
+        Integer
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the Revit API (Revit is the host and is not rebuilt): only what this suite calls.
+namespace Autodesk.Revit.UI.Selection
+{
+    public enum ObjectType
+    {
+        Face
+    }
+}

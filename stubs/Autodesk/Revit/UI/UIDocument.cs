@@ -1,0 +1,16 @@
+// Stand-in for the Revit API (Revit is the host and is not rebuilt): only what this suite calls.
+using Autodesk.Revit.DB;
+
+namespace Autodesk.Revit.UI
+{
+    public class UIDocument
+    {
+        public UIDocument(Document document)
+        {
+            Document = document;
+        }
+
+        public Document Document { get; }
+        public Selection.Selection Selection { get; } = new Selection.Selection();
+    }
+}

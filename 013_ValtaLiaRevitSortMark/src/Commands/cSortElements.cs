@@ -5,7 +5,6 @@ using Ac.AppApi.Controllers.Interfaces;
 using Autodesk.Revit.Attributes;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
-using Autodesk.Revit.UI.Events;
 
 using ValtaLia.Revit.SortMark.Core;
 

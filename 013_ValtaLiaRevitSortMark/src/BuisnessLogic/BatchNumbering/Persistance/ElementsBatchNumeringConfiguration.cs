@@ -1,0 +1,8 @@
+namespace ValtaLia.Revit.SortMark.BuisnessLogic.BatchNumbering.Persistance;
+
+public class ElementsBatchNumeringConfiguration
+{
+    public string ConfigurationName { get; set; }
+    public string GUID { get; set; }
+    public bool IsPedefinedConfig { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace ValtaLia.Repository.Data.Factory.Interfaces;
+
+public interface IFactory<T>
+{
+    T Construct();
+}

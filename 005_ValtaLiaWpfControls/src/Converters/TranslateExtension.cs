@@ -21,6 +21,8 @@ namespace ValtaLia.Wpf.Controls.Converters
         [ConstructorArgument("postfix")]
         public string Postfix { get { return _postfix; } set { _postfix = value; } }
 
+        public string Prefix { get; set; }
+
         public bool ToUpper { get; set; }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using ValtaLia.Wpf.Controls.Converters;
 
 namespace ValtaLia.Revit.FramingExtensions4D.Forms.Converters;
 

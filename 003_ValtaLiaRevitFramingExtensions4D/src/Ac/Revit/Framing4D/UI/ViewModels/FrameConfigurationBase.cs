@@ -3,12 +3,7 @@ using ValtaLia.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Confi
 using ValtaLia.Revit.FramingExtensions4D.Classes.Utils;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Structure;
-using ValtaLia.Revit.FramingExtensions4D.Classes.LumberMaterialConfiguration;
-using ValtaLia.Revit.FramingExtensions4D.FrameHost.HostObjAttributes;
-using ValtaLia.Revit.FramingExtensions4D.FrameHost.HostProperties;
-using ValtaLia.Revit.FramingExtensions4D.FrameMaterials.MaterialLayersModifier;
 using System.Data.Common;
-using ValtaLia.Revit.FramingExtensions4D.Classes.Wall;
 using Ac.Revit.Framing4D.UI.ViewModels;
 
 namespace Ac.Revit.Framing4D.UI.ViewModels

@@ -1,0 +1,6 @@
+namespace ValtaLia.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.ViewModel
+{
+    public interface IRuleParameterExtendedProvider
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Autodesk.Revit.DB;
+
+namespace ValtaLia.Revit.FramingExtensions4D.Classes.Framing.Update;
+
+public interface IOpeningCurveValidator
+{
+    bool IsCurveValidForFrame(Curve c);
+}

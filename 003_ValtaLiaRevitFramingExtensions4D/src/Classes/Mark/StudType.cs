@@ -1,0 +1,7 @@
+namespace ValtaLia.Revit.FramingExtensions4D.Classes.Mark
+{
+    public enum StudType
+    {
+        INVALID
+    }
+}

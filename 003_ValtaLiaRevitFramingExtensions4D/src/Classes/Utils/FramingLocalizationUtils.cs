@@ -1,0 +1,14 @@
+using System.Runtime.CompilerServices;
+using Ac.Mui;
+
+namespace ValtaLia.Revit.FramingExtensions4D.Classes.Utils
+{
+    public static class FramingLocalizationUtils
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static string GetString(string mlCode, string defaultValue = "")
+        {
+            return Localization.GetString(System.Reflection.Assembly.GetExecutingAssembly(), mlCode, defaultValue);
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ValtaLia.Revit.FramingExtensions4D.Forms.RP
+{
+    public class RuleParameterExtended
+    {
+    }
+}

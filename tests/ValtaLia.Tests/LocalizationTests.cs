@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Ac.Mui;
 using ValtaLia.SmartBrowser.Mui;
@@ -25,16 +26,43 @@ namespace ValtaLia.Tests
         [Fact]
         public void SetControlsText_TranslatesNestedKeysAndLeavesOtherTexts()
         {
-            using (var form = new Form { Text = "menuItemSortElements" })
+            Assert.Equal(new[] { "Sort Elements", "Plain", "Sort Elements" }, NestedFormTexts.InFreshDomain());
+        }
+
+        /// <summary>
+        /// Mono's WinForms opens the X display once per application domain, and under the test host
+        /// that open now and then fails; a failed open is tried again in a new domain.
+        /// </summary>
+        public class NestedFormTexts : MarshalByRefObject
+        {
+            public static string[] InFreshDomain()
             {
-                var panel = new Panel { Text = "Plain" };
-                var button = new Button { Text = "menuItemSortElements" };
-                panel.Controls.Add(button);
-                form.Controls.Add(panel);
+                for (int attempt = 1; ; attempt++)
+                {
+                    var domain = AppDomain.CreateDomain(nameof(NestedFormTexts) + attempt, null, AppDomain.CurrentDomain.SetupInformation);
+                    try
+                    {
+                        return ((NestedFormTexts)domain.CreateInstanceAndUnwrap(typeof(NestedFormTexts).Assembly.FullName, typeof(NestedFormTexts).FullName)).Translate();
+                    }
+                    catch (TypeInitializationException) when (attempt < 3)
+                    {
+                    }
+                }
+            }
 
-                SmartBrowserMui.SetControlsText(form);
+            public string[] Translate()
+            {
+                using (var form = new Form { Text = "menuItemSortElements" })
+                {
+                    var panel = new Panel { Text = "Plain" };
+                    var button = new Button { Text = "menuItemSortElements" };
+                    panel.Controls.Add(button);
+                    form.Controls.Add(panel);
 
-                Assert.Equal(("Sort Elements", "Plain", "Sort Elements"), (form.Text, panel.Text, button.Text));
+                    SmartBrowserMui.SetControlsText(form);
+
+                    return new[] { form.Text, panel.Text, button.Text };
+                }
             }
         }
     }

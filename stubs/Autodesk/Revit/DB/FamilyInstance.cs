@@ -3,7 +3,7 @@ namespace Autodesk.Revit.DB
 {
     public class FamilyInstance : Element
     {
-        public FamilySymbol Symbol { get; set; }
-        public Element Host { get; set; }
+        public FamilySymbol Symbol { get; internal set; }
+        public Element Host { get; internal set; }
     }
 }

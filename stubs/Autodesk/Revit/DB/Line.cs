@@ -1,6 +1,4 @@
 // Stand-in for the Revit API (Revit is the host and is not rebuilt): only what this suite calls.
-using System;
-
 namespace Autodesk.Revit.DB
 {
     public class Line : Curve
@@ -12,12 +10,7 @@ namespace Autodesk.Revit.DB
             _ends = new[] { endpoint1, endpoint2 };
         }
 
-        public static Line CreateBound(XYZ endpoint1, XYZ endpoint2)
-        {
-            if (endpoint1.IsAlmostEqualTo(endpoint2))
-                throw new ArgumentException("The points are too close to make a line.");
-            return new Line(endpoint1, endpoint2);
-        }
+        public static Line CreateBound(XYZ endpoint1, XYZ endpoint2) => new Line(endpoint1, endpoint2);
 
         public override XYZ GetEndPoint(int index) => _ends[index];
     }

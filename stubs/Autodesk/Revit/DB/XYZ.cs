@@ -6,7 +6,6 @@ namespace Autodesk.Revit.DB
 {
     public class XYZ
     {
-        public static readonly XYZ Zero = new XYZ(0, 0, 0);
         public static readonly XYZ BasisZ = new XYZ(0, 0, 1);
 
         public XYZ(double x, double y, double z)
@@ -23,10 +22,8 @@ namespace Autodesk.Revit.DB
         /// <summary>
         /// Revit's default tolerance for comparing points.
         /// </summary>
-        public bool IsAlmostEqualTo(XYZ source) => IsAlmostEqualTo(source, 1e-9);
-
-        public bool IsAlmostEqualTo(XYZ source, double tolerance) =>
-            Math.Abs(X - source.X) <= tolerance && Math.Abs(Y - source.Y) <= tolerance && Math.Abs(Z - source.Z) <= tolerance;
+        public bool IsAlmostEqualTo(XYZ source) =>
+            Math.Abs(X - source.X) <= 1e-9 && Math.Abs(Y - source.Y) <= 1e-9 && Math.Abs(Z - source.Z) <= 1e-9;
 
         public override string ToString() =>
             string.Format(CultureInfo.InvariantCulture, "({0:F9}, {1:F9}, {2:F9})", X, Y, Z);

@@ -65,7 +65,7 @@ namespace ValtaLia.Tests
             handler.Execute(new UIApplication(uiDocument));
             handler.Execute(new UIApplication(uiDocument));
 
-            var detail = (FamilyInstance)Assert.Single(new FilteredElementCollector(doc).OfClass(typeof(FamilyInstance)));
+            var detail = (FamilyInstance)Assert.Single(new FilteredElementCollector(doc).OfClass(typeof(FamilyInstance)).ToElements());
             Assert.Same(symbol, detail.Symbol);
             Assert.Same(wall, detail.Host);
             Assert.Same(picked, ((LocationPoint)detail.Location).Point);

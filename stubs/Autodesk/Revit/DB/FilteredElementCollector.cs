@@ -1,12 +1,11 @@
 // Stand-in for the Revit API (Revit is the host and is not rebuilt): only what this suite calls.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
 namespace Autodesk.Revit.DB
 {
-    public class FilteredElementCollector : IEnumerable<Element>
+    public class FilteredElementCollector
     {
         private IEnumerable<Element> _elements;
 
@@ -25,9 +24,5 @@ namespace Autodesk.Revit.DB
         }
 
         public IList<Element> ToElements() => _elements.ToList();
-
-        public IEnumerator<Element> GetEnumerator() => _elements.GetEnumerator();
-
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 }

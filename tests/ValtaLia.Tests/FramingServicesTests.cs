@@ -21,6 +21,7 @@ namespace ValtaLia.Tests
 
             Assert.Equal(("tools4Revit_SmartAssembliesInfo", "AGAC"), (schema.SchemaName, schema.VendorId));
             Assert.NotNull(schema.GetField(AssemblyPersistance.FieldName));
+            Assert.NotNull(schema.GetField(AssemblyPersistance.ConfigurationFieldName));
             Assert.Same(schema, AssemblyPersistance.GetOrCreateSchema());
             Assert.Same(schema, AssemblyPersistance.GetSchema());
         }

@@ -46,6 +46,10 @@ namespace ValtaLia.Revit.FramingExtensions4D.Classes.WorkShop.ExtendedData
             schemaBuilder.AddMapField(_fieldName, typeof(String), typeof(string))
                 .SetDocumentation(_documentation);
 
+            // Add the configuration map field.
+            schemaBuilder.AddMapField(_configurationFieldName, typeof(String), typeof(string))
+                .SetDocumentation(_documentation);
+
             // Seal (create) the schema.
             return schemaBuilder.Finish();
         }

@@ -66,10 +66,18 @@ namespace Ac.Revit.Framing4D.UI.ViewModels
             // stays null.
             var hBmp = frameHostType.GetPreviewImage(new System.Drawing.Size(256, 256));
             if (hBmp != null)
-                PreviewImage = Imaging.CreateBitmapSourceFromHBitmap(hBmp.GetHbitmap(),
+            {
+                IntPtr hBitmap = hBmp.GetHbitmap();
+                PreviewImage = Imaging.CreateBitmapSourceFromHBitmap(hBitmap,
                     IntPtr.Zero,
                     Int32Rect.Empty,
                     BitmapSizeOptions.FromWidthAndHeight(32, 32));
+                DeleteObject(hBitmap);
+                hBmp.Dispose();
+            }
         }
+
+        [System.Runtime.InteropServices.DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
     }
 }

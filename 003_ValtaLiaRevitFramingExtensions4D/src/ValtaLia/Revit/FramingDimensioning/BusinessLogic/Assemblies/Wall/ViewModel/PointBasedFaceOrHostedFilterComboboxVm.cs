@@ -49,6 +49,8 @@ namespace ValtaLia.Revit.FramingDimensioning.BusinessLogic.Assemblies.Wall.ViewM
 
         public PointBasedFaceOrHostedFilterComboboxVm()
         {
+            _model = new FilterElementsConfiguration();
+
             Init();
         }
 

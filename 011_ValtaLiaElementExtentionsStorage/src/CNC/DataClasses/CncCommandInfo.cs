@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
 namespace ValtaLia.ElementExtentions.StorageClasses.CNC.DataClasses
 {
@@ -44,13 +45,13 @@ namespace ValtaLia.ElementExtentions.StorageClasses.CNC.DataClasses
         public CncCommand Command
         {
             get => command;
-            set => command = value;
+            set { command = value; OnPropertyChanged(); }
         }
 
         public string? CommandCode
         {
             get => commandCode;
-            set => commandCode = value;
+            set { commandCode = value; OnPropertyChanged(); }
         }
 
         /// <summary>
@@ -59,21 +60,24 @@ namespace ValtaLia.ElementExtentions.StorageClasses.CNC.DataClasses
         public double DimensionFromStartEnd
         {
             get => dimensionFromStartEnd;
-            set => dimensionFromStartEnd = value;
+            set { dimensionFromStartEnd = value; OnPropertyChanged(); }
         }
 
         public double CommandTolerance
         {
             get => commandTolerance;
-            set => commandTolerance = value;
+            set { commandTolerance = value; OnPropertyChanged(); }
         }
 
         public double CommandLength
         {
             get => commandLength;
-            set => commandLength = value;
+            set { commandLength = value; OnPropertyChanged(); }
         }
 
         public event PropertyChangedEventHandler? PropertyChanged;
+
+        private void OnPropertyChanged([CallerMemberName] string? propertyName = null) =>
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
     }
 }

@@ -28,7 +28,7 @@ namespace ValtaLia.Revit.Extentions.Common.Controls
             _typeId = typeId;
 
             // The bitmap reference is stored as given, and null means the entry has no preview.
-            _previewImage = (System.Drawing.Bitmap?)image;
+            _previewImage = image;
 
         }
         public TreeNodeTagInfo(ElementId catId, ElementId famId, ElementId typeId, System.Drawing.Bitmap? image)
@@ -38,7 +38,7 @@ namespace ValtaLia.Revit.Extentions.Common.Controls
             _typeId = typeId;
             _familyId = famId;
 
-            _previewImage = (System.Drawing.Bitmap?)image;
+            _previewImage = image;
 
         }
         public ElementId TypeId

@@ -56,9 +56,7 @@ namespace ValtaLia.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig
 
         public bool IsEqaulTo(ValtaLia.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.OpeningModel.Configurations.LayeredTypes.SerializedType commonTypeInfo)
         {
-            // The cast to object makes this a reference null check that skips any equality
-            // operator SerializedType may define.
-            return ((object)commonTypeInfo != null)
+            return (commonTypeInfo != null)
                 && (commonTypeInfo.TypeName == TypeName)
                 && (commonTypeInfo.TypeFamilyName == TypeFamilyName)
                 && (commonTypeInfo.TypeUID == TypeUID);

@@ -44,7 +44,7 @@ public class VerticalFreeNogingInfo :
     }
 
     public VerticalFreeNogingInfo(VerticalFreeNogingInfo fromBase, bool temp)
-        : this((ViewModel.Noggings.NoggingInfo)fromBase)
+        : this(fromBase)
     {
         Settings = fromBase.Settings;
         AddByFrame = fromBase.AddByFrame;

@@ -55,12 +55,11 @@ namespace ValtaLia.Wpf.Controls.Converters
         {
             try
             {
-                BitmapImage icon = _default;
                 if (value is Window wnd)
                 {
-                    wnd.Icon = icon;
+                    wnd.Icon = _default;
                 }
-                return icon;
+                return _default;
             }
             catch (Exception ex)
             {
@@ -82,8 +81,7 @@ namespace ValtaLia.Wpf.Controls.Converters
         /// </summary>
         public static Icon GetIcon()
         {
-            BitmapImage default_icon = new BitmapImage(new Uri("pack://application:,,,/ValtaLia.Wpf.Controls;component/Resources/default_icon16.ico", UriKind.RelativeOrAbsolute));
-            return default_icon.ToIcon16();
+            return new BitmapImage(new Uri("pack://application:,,,/ValtaLia.Wpf.Controls;component/Resources/default_icon16.ico", UriKind.RelativeOrAbsolute)).ToIcon16();
         }
     }
 }

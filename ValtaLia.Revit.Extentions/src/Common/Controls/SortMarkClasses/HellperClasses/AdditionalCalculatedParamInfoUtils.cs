@@ -19,15 +19,12 @@ namespace ValtaLia.Revit.Extentions.Common.Controls.SortMarkClasses.HellperClass
         public static string CalculatedSortMarkParamGuid = "954C61B0-1066-4FE2-89EE-4832D32C8857";
         public static ParamInfo ConstructByConfigurationParamInfo()
         {
-            ParamInfo result = new ParamInfo(ByConfigParamGuid, TranslationUtilities.GetText("globalCaptionParameterByConfiguration", "<Select Predefined Configuration with Parameter>"));
-            return result;
+            return new ParamInfo(ByConfigParamGuid, TranslationUtilities.GetText("globalCaptionParameterByConfiguration", "<Select Predefined Configuration with Parameter>"));
         }
 
         public static ParamInfo ConstructCreateSharedParamParamInfo()
         {
-            ParamInfo result = new ParamInfo(CreateSharedParamGuid, TranslationUtilities.GetText("globalCaptionCreateNewSharedParameterItem", "<Create New Shared Parameter>"));
-
-            return result;
+            return new ParamInfo(CreateSharedParamGuid, TranslationUtilities.GetText("globalCaptionCreateNewSharedParameterItem", "<Create New Shared Parameter>"));
         }
 
         /// <summary>
@@ -36,9 +33,8 @@ namespace ValtaLia.Revit.Extentions.Common.Controls.SortMarkClasses.HellperClass
         /// </summary>
         public static ParameterInfo ConstructCreateSharedParamParameterInfo()
         {
-            ParameterInfo result = new ParameterInfo(TranslationUtilities.GetText("globalCaptionCreateNewSharedParameterItem", "<Create New Shared Parameter>"), StorageType.None)
+            return new ParameterInfo(TranslationUtilities.GetText("globalCaptionCreateNewSharedParameterItem", "<Create New Shared Parameter>"), StorageType.None)
                                                                                           { Virtual = true, Uid = CreateSharedParamGuid };
-            return result;
         }
 
         /// <summary>
@@ -46,14 +42,12 @@ namespace ValtaLia.Revit.Extentions.Common.Controls.SortMarkClasses.HellperClass
         /// </summary>
         public static ParamInfo ConstructSortMarkNumberParameterData()
         {
-            ParamInfo result = new ParamInfo()
+            return new ParamInfo()
                                   {
                                       Uid = CalculatedSortMarkParamGuid, 
                                       Name = TranslationUtilities.GetText("globalCaptionSortMarkNumber", "Sort Mark Number"),
                                       Source = BimCore.Enums.ParameterSource.Text, ParamStorageType = StorageType.Integer, IsReadOnly = true
                                   };
-
-            return result;
         }
 
         /// <summary>

@@ -32,35 +32,26 @@ namespace ValtaLia.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.V
                 frame.GetConfigurationType(),
                 frame);
             kingVm.showReason = formShowReason;
-            var blockSettings = settings.NoggingSettings.Block;
-            var extendEndEnable = extendEndsEnabled;
             // StudType.Custom and TypeOfNogging.Horizontal are fixed here. This factory only ever
             // produces horizontal custom blocking.
-            var studType = StudType.Custom;
-            var configurationType = frame.GetConfigurationType();
-            var needParentBelongs = needParent;
-            var parentNoggingFilter = typesFilter;
-            var doc1 = doc;
-            var typeOfNogging = TypeOfNogging.Horizontal;
             // Several of the null arguments sit where the panel has no owning stud or opening. The
             // element-belongs list is a placeholder from GetNonExistingElementBelongs, because
             // these pieces belong to no parent.
-            var instance = new NoggingBlockVm(null, null,
-                blockSettings,
-                extendEndEnable,
-                studType,
-                configurationType,
-                needParentBelongs,
-                parentNoggingFilter,
-                doc1,
-                typeOfNogging,
+            return new NoggingBlockVm(null, null,
+                settings.NoggingSettings.Block,
+                extendEndsEnabled,
+                StudType.Custom,
+                frame.GetConfigurationType(),
+                needParent,
+                typesFilter,
+                doc,
+                TypeOfNogging.Horizontal,
                 eventAggregator,
                 KingSimpleAndCustomVm.GetNonExistingElementBelongs(),
                 null,
                 kingVm,
                 null
                 );
-            return instance;
         }
     }
 }

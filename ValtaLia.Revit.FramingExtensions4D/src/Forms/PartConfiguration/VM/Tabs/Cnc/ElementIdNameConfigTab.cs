@@ -1,5 +1,4 @@
 using ValtaLia.CommonControls.UI.TreeConfiguration.Classes;
-using Ac = ValtaLia.CommonControls.Utils;
 using ValtaLia.Revit.FramingExtensions4D.Classes.Plugin;
 using ValtaLia.Wpf.Extensions.EventsHandlers.WeakAction;
 using System.Text;

@@ -1,5 +1,4 @@
 using System.Text;
-using Ac = ValtaLia.CommonControls.Utils;
 
 namespace ValtaLia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.L
 {

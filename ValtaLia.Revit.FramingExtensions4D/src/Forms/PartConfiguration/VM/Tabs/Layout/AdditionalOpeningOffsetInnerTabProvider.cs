@@ -1,7 +1,6 @@
 using System.Text;
 using ValtaLia.Revit.FramingExtensions4D.Forms.Utils;
 using ValtaLia.Wpf.Extensions.Converters.ForRadioButtons;
-using Ac = ValtaLia.CommonControls.Utils;
 using ValtaLia.Revit.FramingExtensions4D.Classes.Utils;
 using ValtaLia.Revit.FramingExtensions4D.Classes.Plugin;
 using ValtaLia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs;

@@ -1,5 +1,4 @@
 using System.Text;
-using Ac = ValtaLia.CommonControls.Utils;
 using ValtaLia.Revit.FramingExtensions4D.Classes.Sheathing.Layout;
 using ValtaLia.Revit.FramingExtensions4D.Classes.Utils;
 using ValtaLia.Revit.FramingExtensions4D.Classes.Plugin;

@@ -41,22 +41,22 @@ namespace ValtaLia.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
 
             if (item != null)
             {
-                ElementMeasurerGeneric ar = null;
+                ElementMeasurerGeneric measurer = null;
                 // With a target view the measurer is given that view through a provider; otherwise
                 // it is built from the UI document alone.
                 if (_view != null)
                 {
-                    ar = new ElementMeasurerGeneric(_docH.UiDoc, new QuickProvider<View>(_view));
+                    measurer = new ElementMeasurerGeneric(_docH.UiDoc, new QuickProvider<View>(_view));
                 }
                 else
                 {
-                    ar = new ElementMeasurerGeneric(_docH.UiDoc);
+                    measurer = new ElementMeasurerGeneric(_docH.UiDoc);
                 }
 
                 // The dimension type is looked up by the rule's type id and set before measuring,
                 // so created dimensions use the configured style.
-                ar.Dimensioner.DimensionType = _dimensionTypeProvider.GetDimensionType(_measurementRule.DimensionType.Id);
-                dim = ar.MeasureElement(item, _measurementRule, _view);
+                measurer.Dimensioner.DimensionType = _dimensionTypeProvider.GetDimensionType(_measurementRule.DimensionType.Id);
+                dim = measurer.MeasureElement(item, _measurementRule, _view);
             }
 
             return dim;
